@@ -1,7 +1,5 @@
 namespace TelerikWinUIApp18.TelerikWinUIApp18_XamlTypeInfo
 {
-     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 1.0.0.0")]
-     [global::System.Diagnostics.DebuggerNonUserCode]
      internal partial class XamlTypeInfoProvider
      {
         private global::Microsoft.UI.Xaml.Markup.IXamlType CreateXamlType(int typeIndex)

@@ -1,0 +1,6 @@
+namespace TelerikWinUIApp18
+{
+    public class MainViewModel
+    {
+    }
+}
