@@ -15,18 +15,8 @@ namespace TelerikWinUIApp18.TelerikWinUIApp18_XamlTypeInfo
                 {
                     return xamlType;
                 }
-                int typeIndex = LookupTypeIndexByType(type);
-                if (typeIndex != -1)
-                {
-                    xamlType = CreateXamlType(typeIndex);
-                }
-                if (xamlType != null)
-                {
-                    _xamlTypeCacheByName.Add(xamlType.FullName, xamlType);
-                    _xamlTypeCacheByType.Add(xamlType.UnderlyingType, xamlType);
-                }
+                return CacheXamlType(LookupTypeIndexByType(type));
             }
-            return xamlType;
         }
 
         public global::Microsoft.UI.Xaml.Markup.IXamlType GetXamlTypeByName(string typeName)
@@ -42,17 +32,19 @@ namespace TelerikWinUIApp18.TelerikWinUIApp18_XamlTypeInfo
                 {
                     return xamlType;
                 }
-                int typeIndex = LookupTypeIndexByName(typeName);
-                if (typeIndex != -1)
-                {
-                    xamlType = CreateXamlType(typeIndex);
-                }
-                if (xamlType != null)
-                {
-                    _xamlTypeCacheByName.Add(xamlType.FullName, xamlType);
-                    _xamlTypeCacheByType.Add(xamlType.UnderlyingType, xamlType);
-                }
+                return CacheXamlType(LookupTypeIndexByName(typeName));
             }
+        }
+
+        private global::Microsoft.UI.Xaml.Markup.IXamlType CacheXamlType(int typeIndex)
+        {
+            if (typeIndex == -1)
+            {
+                return null;
+            }
+            global::Microsoft.UI.Xaml.Markup.IXamlType xamlType = CreateXamlType(typeIndex);
+            _xamlTypeCacheByName.Add(xamlType.FullName, xamlType);
+            _xamlTypeCacheByType.Add(xamlType.UnderlyingType, xamlType);
             return xamlType;
         }
 
