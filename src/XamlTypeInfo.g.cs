@@ -42,9 +42,9 @@ namespace TelerikWinUIApp18.TelerikWinUIApp18_XamlTypeInfo
     using global::Telerik.UI.Xaml.Controls;
     using global::Telerik.UI.Xaml.Controls.Grid;
     using global::Telerik.Data.Core;
-    using Telererik_WinUI_Navigation = global::Telerik.UI.Xaml.Controls.Navigation;
+    using Telerik_WinUI_Navigation = global::Telerik.UI.Xaml.Controls.Navigation;
     using global::Microsoft.UI.Xaml.Media.Media3D;
-    using Telererik_WinUI_Primitives = global::Telerik.UI.Xaml.Controls.Primitives;
+    using Telerik_WinUI_Primitives = global::Telerik.UI.Xaml.Controls.Primitives;
     internal partial class XamlTypeInfoProvider
     {
         // Property Getters
