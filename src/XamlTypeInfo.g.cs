@@ -437,7 +437,7 @@ namespace TelerikWinUIApp18.TelerikWinUIApp18_XamlTypeInfo
         global::System.Object get_77_RadDataGrid_SelectedItems(global::System.Object instance)
         {
             var that = (global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance;
-            return ((global::Telerik.Core.BindableCollection<global::System.Object>)that.SelectedItems);
+            return that.SelectedItems;
         }
         global::System.Object get_78_RadControl_CurrentVisualState(global::System.Object instance)
         {
@@ -703,7 +703,7 @@ namespace TelerikWinUIApp18.TelerikWinUIApp18_XamlTypeInfo
         void set_1_RadDataGrid_ItemsSource(global::System.Object instance, global::System.Object Value)
         {
             var that = (global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance;
-            that.ItemsSource = (global::System.Object)Value;
+            that.ItemsSource = Value;
         }
         void set_2_RadDataGrid_AutoGenerateColumns(global::System.Object instance, global::System.Object Value)
         {
@@ -808,7 +808,7 @@ namespace TelerikWinUIApp18.TelerikWinUIApp18_XamlTypeInfo
         void set_25_DataGridColumn_Header(global::System.Object instance, global::System.Object Value)
         {
             var that = (global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn)instance;
-            that.Header = (global::System.Object)Value;
+            that.Header = Value;
         }
         void set_27_DataGridColumn_DataOperationsFlyoutTemplate(global::System.Object instance, global::System.Object Value)
         {
@@ -908,7 +908,7 @@ namespace TelerikWinUIApp18.TelerikWinUIApp18_XamlTypeInfo
         void set_49_RadDataGrid_CurrentItem(global::System.Object instance, global::System.Object Value)
         {
             var that = (global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance;
-            that.CurrentItem = (global::System.Object)Value;
+            that.CurrentItem = Value;
         }
         void set_50_RadDataGrid_EnsureCurrentItemIntoView(global::System.Object instance, global::System.Object Value)
         {
@@ -1018,7 +1018,7 @@ namespace TelerikWinUIApp18.TelerikWinUIApp18_XamlTypeInfo
         void set_76_RadDataGrid_SelectedItem(global::System.Object instance, global::System.Object Value)
         {
             var that = (global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance;
-            that.SelectedItem = (global::System.Object)Value;
+            that.SelectedItem = Value;
         }
         void set_79_DataGridTypedColumn_PropertyName(global::System.Object instance, global::System.Object Value)
         {
@@ -1063,12 +1063,12 @@ namespace TelerikWinUIApp18.TelerikWinUIApp18_XamlTypeInfo
         void set_89_RadialMenuItem_ToolTipContent(global::System.Object instance, global::System.Object Value)
         {
             var that = (global::Telerik.UI.Xaml.Controls.Navigation.RadialMenuItem)instance;
-            that.ToolTipContent = (global::System.Object)Value;
+            that.ToolTipContent = Value;
         }
         void set_90_RadialMenuItem_CommandParameter(global::System.Object instance, global::System.Object Value)
         {
             var that = (global::Telerik.UI.Xaml.Controls.Navigation.RadialMenuItem)instance;
-            that.CommandParameter = (global::System.Object)Value;
+            that.CommandParameter = Value;
         }
         void set_91_RadialMenuItem_IsEnabled(global::System.Object instance, global::System.Object Value)
         {
@@ -1103,12 +1103,12 @@ namespace TelerikWinUIApp18.TelerikWinUIApp18_XamlTypeInfo
         void set_98_RadialMenuItem_Header(global::System.Object instance, global::System.Object Value)
         {
             var that = (global::Telerik.UI.Xaml.Controls.Navigation.RadialMenuItem)instance;
-            that.Header = (global::System.Object)Value;
+            that.Header = Value;
         }
         void set_99_RadialMenuItem_IconContent(global::System.Object instance, global::System.Object Value)
         {
             var that = (global::Telerik.UI.Xaml.Controls.Navigation.RadialMenuItem)instance;
-            that.IconContent = (global::System.Object)Value;
+            that.IconContent = Value;
         }
         void set_100_RadialMenuItem_ContentSectorBackground(global::System.Object instance, global::System.Object Value)
         {
